@@ -1,0 +1,46 @@
+using SqlSugar;
+using System;
+
+namespace sollano.Entity 
+{
+    /// <summary>
+    /// Links one user to one Tencent meeting, mapped to ConferenceTencentUsers.
+    /// </summary>
+    [SugarTable("ConferenceTencentUsers")]
+    public class ConferenceTencentUsers
+    {
+        public ConferenceTencentUsers()
+        {
+            TencentID = System.Convert.ToInt32("0");
+            UserID = System.Convert.ToInt32("0");
+            IsCompere = false;
+            Status = System.Convert.ToInt32("0");
+            CreatedTime = System.DateTime.Now;
+            Description = System.Convert.ToString("");
+            // JoinType defaults to 1, the same default used by the other provider user link
+            // tables.
+            JoinType = System.Convert.ToInt32("1");
+        }
+
+        
+        [SugarColumn(IsPrimaryKey = true)]
+        public Int32 ID { get; set; }
+        
+        /// <summary>
+        /// TencentID holds the ConferenceTencent row ID.
+        /// </summary>
+        public Int32  TencentID { get; set; }
+        
+        public Int32  UserID { get; set; }
+        
+        public Boolean  IsCompere { get; set; }
+        
+        public Int32  Status { get; set; }
+        
+        public DateTime  CreatedTime { get; set; }
+        
+        public String  Description { get; set; }
+
+        public Int32 JoinType { get; set; }
+    }
+}

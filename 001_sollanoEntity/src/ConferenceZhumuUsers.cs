@@ -1,0 +1,42 @@
+using SqlSugar;
+using System;
+
+namespace sollano.Entity 
+{
+    /// <summary>
+    /// Links one user to one Zhumu meeting, mapped to ConferenceZhumuUsers.
+    /// </summary>
+    [SugarTable("ConferenceZhumuUsers")]
+    public class ConferenceZhumuUsers
+    {
+        public ConferenceZhumuUsers()
+        {
+            ZhumuID = System.Convert.ToInt32("0");
+            UserID = System.Convert.ToInt32("0");
+            Status = System.Convert.ToInt32("0");
+            CreatedTime = System.DateTime.Now;
+            Description = System.Convert.ToString("");
+            // JoinType defaults to 1, as in the other user link tables.
+            JoinType = System.Convert.ToInt32("1");
+        }
+
+        
+        [SugarColumn(IsPrimaryKey = true)]
+        public Int32 ID { get; set; }
+        
+        /// <summary>
+        /// ZhumuID holds the ConferenceZhumus row ID.
+        /// </summary>
+        public Int32  ZhumuID { get; set; }
+        
+        public Int32  UserID { get; set; }
+        
+        public Int32  Status { get; set; }
+        
+        public DateTime  CreatedTime { get; set; }
+        
+        public String  Description { get; set; }
+
+        public Int32 JoinType { get; set; }
+    }
+}
