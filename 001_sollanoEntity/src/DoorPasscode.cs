@@ -1,0 +1,12 @@
+using System;
+using SqlSugar;
+
+namespace sollano.Entity
+{
+    [SugarTable("DoorPasscode")]
+    public class DoorPasscode
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public int ID { get; set; }
+    }
+}

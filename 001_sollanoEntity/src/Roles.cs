@@ -1,0 +1,12 @@
+using System;
+using SqlSugar;
+
+namespace sollano.Entity
+{
+    [SugarTable("Roles")]
+    public class Roles
+    {
+        [SugarColumn(IsPrimaryKey = true)]
+        public int ID { get; set; }
+    }
+}
