@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using MySqlConnector;
-using Transfer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
