@@ -162,8 +162,6 @@ namespace SqlServerStandIn
                 switch (r.ReadByte())
                 {
                     case 0: return null;
-                    case 1: return r.ReadByte();
-                    case 2: return r.ReadInt16();
                     case 4: return r.ReadInt32();
                     default: return r.ReadInt64();
                 }
@@ -244,7 +242,6 @@ namespace SqlServerStandIn
         // DECIMALN, DATETIMN or NVARCHAR(MAX).
         static byte[][] Columns(BinaryWriter w, MySqlDataReader reader)
         {
-            var schema = reader.GetSchemaTable();
             var types = new byte[reader.FieldCount][];
             w.Write((byte)0x81);
             w.Write((ushort)types.Length);
@@ -255,7 +252,7 @@ namespace SqlServerStandIn
                 else if (type == typeof(long) || type == typeof(ulong) || type == typeof(uint)) types[i] = new byte[] { 0x26, 8 };
                 else if (type.IsPrimitive && type != typeof(double) && type != typeof(float)) types[i] = new byte[] { 0x26, 4 };
                 else if (type.IsPrimitive) types[i] = new byte[] { 0x6D, 8 };
-                else if (type == typeof(decimal)) types[i] = new byte[] { 0x6A, 17, 38, Convert.ToByte(schema.Rows[i]["NumericScale"]) };
+                else if (type == typeof(decimal)) types[i] = new byte[] { 0x6A, 17, 38, Convert.ToByte(reader.GetSchemaTable().Rows[i]["NumericScale"]) };
                 else if (type == typeof(DateTime)) types[i] = new byte[] { 0x6F, 8 };
                 else types[i] = new byte[] { 0xE7, 0xFF, 0xFF, Collation[0], Collation[1], Collation[2], Collation[3], Collation[4] };
                 w.Write(0);
