@@ -26,11 +26,9 @@ namespace sollano.Entity
             Guests = Convert.ToString("");
             NeedDresser = false;
             NeedTeleprompter = false;
-            // The N'...' text is a literal C# string, so the stored value includes the N and the
-            // quotes.
-            BackdropStyle = Convert.ToString("N'none'");
+            BackdropStyle = Convert.ToString("none");
             PPTPresentation = false;
-            CameraPosition = Convert.ToString("N'SinglePosition'");
+            CameraPosition = Convert.ToString("SinglePosition");
             AppointmentID = Convert.ToString("");
             ICalUid = Convert.ToString("");
             CalendarID = Convert.ToString("");
@@ -40,6 +38,7 @@ namespace sollano.Entity
             // ReadyTime defaults to 30, while every other int field here starts at 0.
             ReadyTime = Convert.ToInt32("30");
             Hosts = Convert.ToString("");
+            CreatedTime = DateTime.Now;
         }
 
         [SugarColumn(IsPrimaryKey = true)]
@@ -79,8 +78,8 @@ namespace sollano.Entity
         public int ReadyTime { get; set; }  //预留时间
         public string Hosts { get; set; }  //直播间主持人
         /// <summary>
-        /// Status and Description get no default; CreatedTime is never set, so it stays
-        /// DateTime.MinValue.
+        /// Status and Description get no default; CreatedTime starts at the moment the object is
+        /// built.
         /// </summary>
         public int Status { get; set; }  //状态
         public DateTime CreatedTime { get; set; }  //创建时间

@@ -4,15 +4,14 @@ using SqlSugar;
 namespace sollano.Entity
 {
     /// <summary>
-    /// Maps to the CameraCommand table; the default Brand text keeps the N'...' quotes as literal
-    /// characters.
+    /// Maps to the CameraCommand table; Brand defaults to the plain brand name.
     /// </summary>
     [SugarTable("CameraCommand")]
     public class CameraCommand
     {
         public CameraCommand()
         {
-            Brand = Convert.ToString("N'lcsftech'");
+            Brand = Convert.ToString("lcsftech");
             ControlName = Convert.ToString("");
             ControlCommand = Convert.ToString("");
             Status = Convert.ToInt32("0");

@@ -4,9 +4,8 @@ using SqlSugar;
 namespace sollano.Entity
 {
     /// <summary>
-    /// Maps to the ClientConfiguration table; each N'...' default is a C# literal, so the stored
-    /// text includes the N and the quotes. For example, Brand becomes "N'Cisco'" rather than
-    /// "Cisco".
+    /// Maps to the ClientConfiguration table; each text default is the plain value, for example
+    /// Brand becomes "Cisco".
     /// </summary>
     [SugarTable("ClientConfiguration")]
     public class ClientConfiguration
@@ -15,20 +14,20 @@ namespace sollano.Entity
         {
             TenantID = Convert.ToString("");
             Name = Convert.ToString("");
-            Brand = Convert.ToString("N'Cisco'");
+            Brand = Convert.ToString("Cisco");
             ProductID = Convert.ToString("");
-            ANAT = Convert.ToString("N'Off'");
-            DefaultTransport = Convert.ToString("N'Auto'");
+            ANAT = Convert.ToString("Off");
+            DefaultTransport = Convert.ToString("Auto");
             DisplayName = Convert.ToString("");
-            Line = Convert.ToString("N'Private'");
-            ListenPort = Convert.ToString("N'Off'");
+            Line = Convert.ToString("Private");
+            ListenPort = Convert.ToString("Off");
             Mailbox = Convert.ToString("");
-            // The minimum TLS version defaults to TLSv1.0, stored with the N'...' characters.
-            MinimumTLSVersion = Convert.ToString("N'TLSv1.0'");
-            PreferredIPSignaling = Convert.ToString("N'IPv4'");
+            // The minimum TLS version defaults to TLSv1.0.
+            MinimumTLSVersion = Convert.ToString("TLSv1.0");
+            PreferredIPSignaling = Convert.ToString("IPv4");
             ProxyAddress = Convert.ToString("");
-            TlsVerify = Convert.ToString("N'Off'");
-            Type = Convert.ToString("N'Standard'");
+            TlsVerify = Convert.ToString("Off");
+            Type = Convert.ToString("Standard");
             URI = Convert.ToString("");
             // Password defaults to an empty string and is kept as plain text in this column.
             Password = Convert.ToString("");

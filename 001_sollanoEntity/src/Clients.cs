@@ -45,10 +45,8 @@ namespace sollano.Entity
             this.ParentID = Convert.ToInt32("0");
             this.Position = Convert.ToString("");
             this.MeetingType = Convert.ToInt32("0");
-            // The stored default is the literal text N'unset', quotes and N prefix included,
-            // because Convert.ToString returns its argument unchanged; code that compares with
-            // unset must match this exact text.
-            this.DefaultLayout = Convert.ToString("N'unset'");
+            // The stored default is the plain text unset, which code compares with.
+            this.DefaultLayout = Convert.ToString("unset");
             this.BackgroundID = Convert.ToInt32("0");
             // PushTime defaults to construction time, so an endpoint that never pushed a stream
             // still shows a recent start time.

@@ -37,13 +37,11 @@ namespace sollano.Entity
             AddSelfInMeeting = true;
             ClientCameraSettings = false;
             MeetingFilesSizeLimit = Convert.ToInt32("20");
-            // The stored text includes the N prefix and the single quotes, so it is N'overview'
-            // rather than overview. Code comparing against this value must use the same literal.
-            HomepageTab = Convert.ToString("N'overview'");
-            CalendarTab = Convert.ToString("N'month'");
-            // One comma-separated string, kept with its N'...' wrapper, so splitting on commas
-            // leaves the wrapper on the first and last items.
-            PrepareMinutes = Convert.ToString("N'5,10,15,20,25,30'");
+            // The stored text is the plain tab name, which code compares against.
+            HomepageTab = Convert.ToString("overview");
+            CalendarTab = Convert.ToString("month");
+            // One comma-separated string of numbers, split on commas by its readers.
+            PrepareMinutes = Convert.ToString("5,10,15,20,25,30");
             ShowRoleInIndexTop = true;
             Force4DigitsMeetingPassword = false;
             ActualMeetingMeetingRoomsRequired = false;
@@ -54,8 +52,7 @@ namespace sollano.Entity
             // be stored.
             UseClientInVideoConference = Convert.ToInt32("1");
             TeleConferenceDuration = Convert.ToInt32("120");
-            // Like the tab defaults, this stores the quotes and the N prefix as part of the value.
-            OnlineConferenceWithPluralMeetingRooms = Convert.ToString("N'none'");
+            OnlineConferenceWithPluralMeetingRooms = Convert.ToString("none");
             OnlineConferenceUseCisco = false;
             HideAsrAudio = true;
             ViewOrsRecordingAuth = Convert.ToInt32("1");
@@ -70,9 +67,8 @@ namespace sollano.Entity
             MobileActualMeetingMaxDuration = Convert.ToInt32("24");
             MobileActualMeetingTimeUnit = Convert.ToInt32("30");
             MobileActualMeetingTimeUnitWidth = Convert.ToInt32("30");
-            // A single string holding two comma-separated numbers, also wrapped in N'...'. Parsing
-            // it must strip the wrapper before reading -30 and 30.
-            MobileGuideSearchDaysRange = Convert.ToString("N'-30,30'");
+            // A single string holding two comma-separated numbers, -30 and 30.
+            MobileGuideSearchDaysRange = Convert.ToString("-30,30");
             MobileMeetingRoomsMaxCount = Convert.ToInt32("20");
             MobileParticipantsMaxCount = Convert.ToInt32("20");
             MobileShowGoBack = true;

@@ -51,11 +51,10 @@ namespace sollano.Entity
 
             Switch = Convert.ToString("03");
 
-            // The stored value includes the N'' wrapper, so readers must strip it before parsing a
-            // time.
-            OpenTime = Convert.ToString("N'08:00'");
+            // The stored value is a plain time, as readers parse it.
+            OpenTime = Convert.ToString("08:00");
 
-            CloseTime = Convert.ToString("N'20:00'");
+            CloseTime = Convert.ToString("20:00");
 
             Auto = true;
 
@@ -128,9 +127,9 @@ namespace sollano.Entity
 
         public string Switch { get; set; } = Convert.ToString("03");
 
-        public string OpenTime { get; set; } = Convert.ToString("N'08:00'");
+        public string OpenTime { get; set; } = Convert.ToString("08:00");
 
-        public string CloseTime { get; set; } = Convert.ToString("N'20:00'");
+        public string CloseTime { get; set; } = Convert.ToString("20:00");
 
         public bool Auto { get; set; } = true;
 

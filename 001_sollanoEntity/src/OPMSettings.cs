@@ -33,11 +33,9 @@ namespace sollano.Entity
             this.MonitorStartTime = Convert.ToString("");
             this.MonitorEndTime = Convert.ToString("");
             this.Switch = Convert.ToString("03");
-            // These strings literally include the N prefix and quotes, copied from a SQL default
-            // expression. The stored value is therefore "N'08:00'", not "08:00", and anything
-            // parsing it as a time must strip the extra characters.
-            this.OpenTime = Convert.ToString("N'08:00'");
-            this.CloseTime = Convert.ToString("N'20:00'");
+            // These strings hold plain times, "08:00" and "20:00", ready to be parsed.
+            this.OpenTime = Convert.ToString("08:00");
+            this.CloseTime = Convert.ToString("20:00");
             this.Auto = true;
             // ReadyTime starts at 0.
             this.ReadyTime = Convert.ToInt32("0");

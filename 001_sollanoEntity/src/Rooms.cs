@@ -58,7 +58,7 @@ namespace sollano.Entity
             this.IsCycle = true;// 是否循环签到
             // PeopleSource is compared as text against none, unset or dev, so any change to this
             // default must match those values.
-            this.PeopleSource = Convert.ToString("N'unset'"); //人数统计来源，none：不统计，unset:实时，dev：设备
+            this.PeopleSource = Convert.ToString("unset"); //人数统计来源，none：不统计，unset:实时，dev：设备
             this.RealTimePeoples = Convert.ToInt32("0");      // CDR中实时参会人数，用于到人数统计
             this.RoomsID = Convert.ToString("");      // 集视云平台会场ID
             this.EnableDisturb = true;      // 是否启用会场免扰

@@ -33,7 +33,7 @@ namespace sollano.Entity
             this.AutoReleaseActualMeetingRoomsWait = Convert.ToInt32("0");// 实际会议，重呼XXX分钟后会议结束（0不适用）
             // DefaultSplitScreen is compared as text, so this default must match the values that
             // are checked elsewhere.
-            this.DefaultSplitScreen = Convert.ToString("N'telepresence'"); // 会议分割画面，transparent后台呼叫，telepresence远程呈现模式
+            this.DefaultSplitScreen = Convert.ToString("telepresence"); // 会议分割画面，transparent后台呼叫，telepresence远程呈现模式
             // Bandwidths are bits per second; for example 2500000 is 2.5 Mbps.
             this.DefaultBandwidth = Convert.ToInt32("2500000");  // 默认码率
             this.DefaultBandwidth1 = Convert.ToInt32("1000000");  // 默认码率
@@ -89,7 +89,7 @@ namespace sollano.Entity
             CallSleep = Convert.ToSingle("1");
             CallParticipants = Convert.ToInt32("15");
 
-            Pallete = Convert.ToString("N'default'");
+            Pallete = Convert.ToString("default");
             // The longest meeting period is 90 days.
             MeetingTimeLongest = Convert.ToInt32("90");
 
@@ -104,7 +104,7 @@ namespace sollano.Entity
             this.StartModel = Convert.ToInt32("1"); //api后第一个右值，1，正常启动，2，复制会议，3关联会议
             this.AutoCascade = true; // 开启级联
             // FinishNoticeScope is matched as text against All or Void.
-            this.FinishNoticeScope = Convert.ToString("N'All'"); // 《会议结束通知》范围:All所有群发会议、Void发起人有效看到通知
+            this.FinishNoticeScope = Convert.ToString("All"); // 《会议结束通知》范围:All所有群发会议、Void发起人有效看到通知
 
             this.ShowForeverMeeting = true; // 允许常规会议
             this.ShowSelfMeeting = true; // 展示个人会议
@@ -113,7 +113,7 @@ namespace sollano.Entity
             //备案信息
             this.ICP = Convert.ToString("");
             // MuteBehavior is matched as text against default, unmute or unset.
-            this.MuteBehavior = Convert.ToString("N'unset'"); //静音行为  default：默认 保持会场状态（如果已经静音了，取消静音后依然是静音）  unmute：强制取消静音 一旦会议组成员取消静音，会场也会被取消静音、 unset：强制静音一旦会议组成员被静音，会场也会被静音
+            this.MuteBehavior = Convert.ToString("unset"); //静音行为  default：默认 保持会场状态（如果已经静音了，取消静音后依然是静音）  unmute：强制取消静音 一旦会议组成员取消静音，会场也会被取消静音、 unset：强制静音一旦会议组成员被静音，会场也会被静音
         }
         [SugarColumn(IsPrimaryKey = true)]
         public int ID { get; set; } // 主键

@@ -17,7 +17,7 @@ namespace sollano.Entity
             this.Domain = Convert.ToString("");      // 呼叫域
             this.RegionNumber = Convert.ToString("");      // 区域号
             // SplitCode is compared as text and separates the parts of a dialled string.
-            this.SplitCode = Convert.ToString("N'#'");      // 分隔符
+            this.SplitCode = Convert.ToString("#");      // 分隔符
             // RuleStatus 0 keeps external numbers closed to group calls; 1 opens them.
             this.RuleStatus = Convert.ToInt32("0");      // 组呼规则：0不开放外网号码，1开放外网号码
             this.Status = Convert.ToInt32("1");      // 状态
