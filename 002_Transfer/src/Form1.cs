@@ -57,19 +57,25 @@ namespace Transfer
             listBox1.Items.Clear();
         }
 
+        // Adds a line to the log list on the form's thread, whichever thread the copy runs on.
+        private void AddLog(string line)
+        {
+            listBox1.Invoke(new Action(() => listBox1.Items.Add(line)));
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
+            // The ticked names are captured on the form's thread before the dialog appears, so the
+            // tables copied are exactly the ones listed in the prompt.
+            List<string> tables = new List<string>();
+            foreach (object item in checkedListBox1.CheckedItems)
+            {
+                tables.Add(item.ToString());
+            }
             // Copying runs on its own thread so the form keeps responding while tables are copied.
             // The confirmation dialog is shown from this thread too.
             Thread thread = new Thread(() =>
             {
-                // The ticked names are captured before the dialog appears, so the tables copied
-                // are exactly the ones listed in the prompt.
-                List<string> tables = new List<string>();
-                foreach (object item in checkedListBox1.CheckedItems)
-                {
-                    tables.Add(item.ToString());
-                }
                 var result = MessageBox.Show($"您确认要导入选中的{string.Join(",", tables)}表", "确认导入", MessageBoxButtons.OKCancel);
 
                 // Cancel ends the thread without logging anything. With nothing ticked, the prompt
@@ -79,17 +85,17 @@ namespace Transfer
                     {
                         foreach (string table in tables)
                         {
-                            listBox1.Items.Add($"开始迁移表 {table}");
+                            AddLog($"开始迁移表 {table}");
                             // A failure is logged with its message and the loop moves on, so one
                             // bad table never stops the rest.
                             try
                             {
                                 MigrateSingleTable(table);
-                                listBox1.Items.Add($"表 {table} 数据迁移完成");
+                                AddLog($"表 {table} 数据迁移完成");
                             }
                             catch (Exception ex)
                             {
-                                listBox1.Items.Add($"表 {table} 数据迁移失败,{ex.Message}");
+                                AddLog($"表 {table} 数据迁移失败,{ex.Message}");
                             }
                         }
                     }

@@ -55,9 +55,14 @@ namespace Transfer.Tests
         // The rows of a table in the MariaDB database behind the SQL Server stand-in.
         private static List<object[]> Source(string table) => Target("SELECT * FROM TransferSource." + table + " ORDER BY 1");
 
+        // Waits while the form's thread handles what the copy thread hands it.
         private static void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 600 && !condition(); i++) Thread.Sleep(100);
+            for (int i = 0; i < 600 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
             Assert.True(condition());
         }
 
@@ -166,6 +171,31 @@ namespace Transfer.Tests
             var target = Target("SELECT * FROM Cdrs ORDER BY ID");
             Assert.Equal(new object[] { 1, 2, 3, 4 }, target.Select(row => row[0]));
             Assert.Equal(source.Concat(source).Select(row => row.Skip(1)), target.Select(row => row.Skip(1)));
+        }
+
+        [Fact]
+        public void MigrateOnTheCopyThreadWritesTheLogOnTheFormsThread()
+        {
+            // As under a debugger: a control touched from another thread than its own throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            Exception error = null;
+            var copy = new Thread(() =>
+            {
+                try { form.MigrateSingleTable("Users"); }
+                catch (Exception ex) { error = ex; }
+            });
+            try
+            {
+                copy.Start();
+                WaitFor(() => !copy.IsAlive);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
+
+            Assert.Null(error);
+            Assert.Equal(new[] { "表 Users 总记录数: 2", "表 Users 第 1 页新增2,修改0。", "表 Users 第 1 页的数据已迁移" }, Log);
         }
 
         [Fact]
